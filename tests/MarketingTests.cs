@@ -18,11 +18,6 @@ namespace Marketing.Tests
     /// </summary>
     public class MarketingTests
     {
-        static MarketingTests()
-        {
-            Application.SetUnhandledExceptionMode(UnhandledExceptionMode.ThrowException);
-        }
-
         [Fact]
         public void StartOpensThePickerWithFiveCategories()
         {
