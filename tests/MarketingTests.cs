@@ -182,9 +182,8 @@ namespace Marketing.Tests
 
         private static System.Collections.Generic.Dictionary<string, int> Counters()
         {
-            using (var connection = new NpgsqlConnection(Environment.GetEnvironmentVariable("SUPABASE_DB")))
+            using (var connection = Connect())
             {
-                connection.Open();
                 using (var reader = new NpgsqlCommand("SELECT category_name, category_counter FROM categories", connection).ExecuteReader())
                 {
                     var counters = new System.Collections.Generic.Dictionary<string, int>();
@@ -196,11 +195,17 @@ namespace Marketing.Tests
 
         private static object Query(string sql)
         {
-            using (var connection = new NpgsqlConnection(Environment.GetEnvironmentVariable("SUPABASE_DB")))
+            using (var connection = Connect())
             {
-                connection.Open();
                 return new NpgsqlCommand(sql, connection).ExecuteScalar();
             }
+        }
+
+        private static NpgsqlConnection Connect()
+        {
+            var connection = new NpgsqlConnection(Environment.GetEnvironmentVariable("SUPABASE_DB"));
+            connection.Open();
+            return connection;
         }
     }
 }
