@@ -70,12 +70,13 @@ namespace Marketing
                 }
             }
 
-            // If no row matched suitableGood, id and counter are still 0 here.
+            // If no row matched suitableGood, id is still 0 here: the new row takes its id from
+            // Database.categoryIds and counts this suggestion as its first.
             CategoryTable updateData = new CategoryTable
             {
-                CategoryID = id,
+                CategoryID = id != 0 ? id : (int)Database.categoryIds[suitableGood ?? Properties.Settings.Default.CategoryProperty],
                 CategoryName = suitableGood ?? Properties.Settings.Default.CategoryProperty,
-                CategoryCounter = updatedCounter
+                CategoryCounter = id != 0 ? updatedCounter : 1
             };
             await supabase.From<CategoryTable>().Upsert(updateData);
 
@@ -86,8 +87,8 @@ namespace Marketing
             var ip = Dns.GetHostAddresses(Dns.GetHostName());
             foreach (var address in ip)
             {
-                // Only IPv4 addresses are recorded. The new id is one past the row count read
-                // above.
+                // Only IPv4 addresses are recorded. The new id is one past the rows read above and
+                // those added here.
                 if (address.AddressFamily == AddressFamily.InterNetwork)
                 {
                     IpTable model = new IpTable {
@@ -95,6 +96,7 @@ namespace Marketing
                         IpValue = address.ToString()
                     };
                     if (!Database.isInDatabase) await supabase.From<IpTable>().Insert(model);
+                    ipModels.Add(model);
                 }
             }
 

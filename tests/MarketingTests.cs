@@ -130,7 +130,20 @@ namespace Marketing.Tests
             Assert.Equal(ipBefore, Query("SELECT count(*) FROM ip"));
         }
 
-        private static Chart ShowResults()
+        [Fact]
+        public void ResultsAddTheRowOfASuggestedGoodThatHasNone()
+        {
+            Query("DELETE FROM categories WHERE category_id = 7");
+            Database.suitableGood = Database.animalGoods[0];
+            Database.isInDatabase = true;
+
+            ShowResults("animal");
+
+            Assert.Equal(Database.animalGoods[0], Query("SELECT category_name FROM categories WHERE category_id = 7"));
+            Assert.Equal(1, Query("SELECT category_counter FROM categories WHERE category_id = 7"));
+        }
+
+        private static Chart ShowResults(string category = "sport")
         {
             Chart chart = null;
             When<Graphics>(Charted, results =>
@@ -138,7 +151,7 @@ namespace Marketing.Tests
                 chart = ChartOf(results);
                 results.Close();
             });
-            new Graphics(new Poll("sport")).ShowDialog();
+            new Graphics(new Poll(category)).ShowDialog();
             Assert.NotNull(chart);
             return chart;
         }
